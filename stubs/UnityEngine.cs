@@ -1,5 +1,4 @@
-// Stands in for the Unity engine, which does not run here: it holds state only (no physics, no
-// rendering; Translate ignores rotation). The host sets Time and Input and sends the messages.
+// Stands in for the Unity engine, which does not run here: it holds state only (no physics, no rendering).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -66,7 +65,7 @@ namespace UnityEngine
         {
             foreach (var component in this.components)
             {
-                // Private methods too, as the engine finds Start and Update.
+                // Private ones too, as the engine does.
                 var method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 method?.Invoke(component, value == null ? null : new[] { value });
             }

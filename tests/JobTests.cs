@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -18,5 +20,19 @@ public class JobTests
         cube.SendMessage("Update");
 
         Assert.False(meshRenderer.enabled);
+    }
+
+    [Theory]
+    [InlineData(@"t=1.5 z=30 ")]
+    [InlineData(@"t=1.75 .*shown=False falling=False.*\nt=2 .*shown=True falling=True")]
+    [InlineData(@"t=0.5 .*angle=90\b")]
+    [InlineData(@"hit \[1\] things\nobstacle")] // neither the second touch nor the landing counts
+    [InlineData(@"obstacle tag=Hit red=True")]
+    public void ExampleSceneMovesDropsSpinsScoresAndMarks(string pattern)
+    {
+        var output = new StringWriter();
+        Console.SetOut(output);
+        Example.Main();
+        Assert.Matches(pattern, output.ToString());
     }
 }
