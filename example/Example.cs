@@ -38,7 +38,7 @@ public static class Example
         }
 
         Collide(cube, obstacle);
-        Collide(player, obstacle);
+        Collide(obstacle, player);
         Collide(player, obstacle);
         Console.WriteLine($"obstacle tag={obstacle.tag} red={obstacleRenderer.material.color == Color.red}");
     }

@@ -1,15 +1,17 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 public class Scorer : MonoBehaviour
 {
     int score = 0;
+    HashSet<GameObject> counted = new();
     
     /// <summary>
-    /// Counts each collision with an object not yet tagged "Hit".
+    /// Counts the first collision with each object, and each one with an object not tagged "Hit".
     /// </summary>
     void OnCollisionEnter(Collision other)
     {
-        if (other.gameObject.tag != "Hit")
+        if (this.counted.Add(other.gameObject) | other.gameObject.tag != "Hit")
         {
             this.score++;
 

@@ -26,7 +26,7 @@ public class JobTests
     [InlineData(@"t=1.5 z=30 ")]
     [InlineData(@"t=1.75 .*shown=False falling=False.*\nt=2 .*shown=True falling=True")]
     [InlineData(@"t=0.5 .*angle=90\b")]
-    [InlineData(@"hit \[1\] things\nobstacle")] // neither the second touch nor the landing counts
+    [InlineData(@"hit \[1\] things\nobstacle")]
     [InlineData(@"obstacle tag=Hit red=True")]
     public void ExampleSceneMovesDropsSpinsScoresAndMarks(string pattern)
     {
