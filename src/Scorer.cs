@@ -11,7 +11,7 @@ public class Scorer : MonoBehaviour
     /// </summary>
     void OnCollisionEnter(Collision other)
     {
-        if (this.counted.Add(other.gameObject) | other.gameObject.tag != "Hit")
+        if (this.counted.Add(other.gameObject) || other.gameObject.tag != "Hit")
         {
             this.score++;
 
